@@ -32,7 +32,7 @@ public class ScreenTests
 	{
 		string output = Run("150 160\n20 450\n", "StartLanguageSelect");
 		Assert.Contains("LoadLevel mainmenuDE\nAudioSource.Play\n", output);
-		Assert.Equal(1, Regex.Matches(output, "LoadLevel").Count);
+		Assert.Single(Regex.Matches(output, "LoadLevel"));
 		Assert.Equal(1, Count(output, "AudioSource.Play"));
 	}
 
