@@ -72,7 +72,7 @@ public class homemenu : MonoBehaviour
 		{
 			if (GUI.Button(new Rect(Screen.width*0.34f,Screen.height*0.675f, Screen.width*0.28f, Screen.height*0.15f), "SCORE 50+\nto unlock!")) 
 			{
-				Application.LoadLevel ("");
+				// Locked: the click does nothing.
 				
 			}
 		}
@@ -93,7 +93,7 @@ public class homemenu : MonoBehaviour
 		{
 			if (GUI.Button(new Rect(Screen.width*0.65f,Screen.height*0.675f, Screen.width*0.28f, Screen.height*0.15f), "score 100+\nto unlock")) 
 			{
-				Application.LoadLevel ("");
+				// Locked: the click does nothing.
 			}
 		}
 		else

@@ -55,6 +55,7 @@ public class ScreenTests
 		string output = Run("380 350\n600 350\n", "homemenu", stored);
 		Assert.Equal(levelTwo ? 1 : 0, Count(output, "LoadLevel vol1"));
 		Assert.Equal(levelThree ? 1 : 0, Count(output, "LoadLevel vol3"));
+		Assert.Equal((levelTwo ? 1 : 0) + (levelThree ? 1 : 0), Regex.Matches(output, "LoadLevel").Count);
 		Assert.Equal(!levelTwo, output.Contains("\"SCORE 50+ to unlock!\""));
 		Assert.Equal((levelTwo ? 1 : 0) + (levelThree ? 1 : 0), Count(output, "AudioSource.Play"));
 	}
