@@ -53,11 +53,12 @@ public class ScreenTests
 	public void LevelsUnlockAtTheirHighScore(string stored, bool levelTwo, bool levelThree)
 	{
 		string output = Run("380 350\n600 350\n", "homemenu", stored);
+		int unlocked = (levelTwo ? 1 : 0) + (levelThree ? 1 : 0);
 		Assert.Equal(levelTwo ? 1 : 0, Count(output, "LoadLevel vol1"));
 		Assert.Equal(levelThree ? 1 : 0, Count(output, "LoadLevel vol3"));
-		Assert.Equal((levelTwo ? 1 : 0) + (levelThree ? 1 : 0), Regex.Matches(output, "LoadLevel").Count);
+		Assert.Equal(unlocked, Regex.Matches(output, "LoadLevel").Count);
 		Assert.Equal(!levelTwo, output.Contains("\"SCORE 50+ to unlock!\""));
-		Assert.Equal((levelTwo ? 1 : 0) + (levelThree ? 1 : 0), Count(output, "AudioSource.Play"));
+		Assert.Equal(unlocked, Count(output, "AudioSource.Play"));
 	}
 
 	[Fact]
